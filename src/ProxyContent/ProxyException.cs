@@ -3,7 +3,7 @@ using System;
 namespace ProxyContent
 {
     // Always use this class to catch Inventor Vault Server scripting error. 
-    [System.SerializableAttribute()]
+    [Serializable]
     public class TUGeneralException : Exception
     {
         private string m_strErrCode;
@@ -38,7 +38,7 @@ namespace ProxyContent
     }
 
     // Always use this class to catch the exception thrown by Inventor Server web services.
-    [System.SerializableAttribute()]
+    [Serializable]
     public class ProxySoapException : Exception
     {
         private string m_strExCode;
