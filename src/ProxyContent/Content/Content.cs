@@ -93,8 +93,8 @@ namespace ProxyContent.Content
         public string Manufacturer;
         public string StandardsOrg;
         /// <summary>
-        /// The From/SourceRevision/SourceMoniker/SourceActive fields describe a family derived from
-        /// another library; each one counts only when its Specified flag is set.
+        /// The FromSource/SourceRevisionId/SourceMoniker/SourceActive fields describe a family derived
+        /// from another library; each one counts only when its Specified flag is set.
         /// </summary>
         public Guid FromSource;
         public bool FromSourceSpecified;

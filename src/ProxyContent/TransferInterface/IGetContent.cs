@@ -34,7 +34,7 @@ namespace ProxyContent.TransferInterface
         // Use GetLibrariesByCurPartition when the Vault is not the central hub.
         KnowledgeLibrary.KnowledgeLibrary[] GetAllLibraries();
 
-        // returns array of Desgin Library information
+        // returns array of Design Library information
         KnowledgeLibrary.KnowledgeLibrary[] GetLibrariesByCurPartition();
 
         // returns the basic information about the library
